@@ -28,3 +28,13 @@ public class LevelItem
     public float TimeOutValue;
 
 }
+
+[Serializable] public class HorizontalMovingBarItem { }
+[Serializable] public class VerticalMovingBarItem { }
+[Serializable] public class BarItem { }
+[Serializable] public class FruitItem { }
+[Serializable] public class StoneItem { }
+[Serializable] public class RotatingObjectItem { }
+[Serializable] public class ZoomingObjectItem { }
+[Serializable] public class ShowHideObjectItem { }
+[Serializable] public class BreakableItem { }
