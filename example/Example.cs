@@ -1,4 +1,4 @@
-// Does the engine's part for the game scene: makes its objects, starts them, clicks the pause menu.
+// Does the engine's part: makes the scene's objects, starts them, clicks the pause menu.
 using System;
 using UnityEngine;
 

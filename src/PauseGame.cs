@@ -47,7 +47,7 @@ public class PauseGame : MonoBehaviour {
         PrefsManager.Instance().SetGamePause(false);
         MusicManager.Instance().playClickSound();
         if (pauseGamePanel.activeSelf) {
-            MusicManager.Instance().playBackgroundMusic();
+            if (PrefsManager.Instance().getIsMusicPlay() == 1) MusicManager.Instance().playBackgroundMusic();
             pauseGamePanel.SetActive(false);
             topPanel.SetActive(false);
         }

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: only the members that src/ and example/ call.
+// A plain stand-in for the Unity engine, with only the members the code calls.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public class Object
     {
-        static List<Object> objects = new List<Object>();
+        static List<Object> objects = new();
         public string name;
 
         public Object() { objects.Add(this); }
@@ -58,7 +58,7 @@ namespace UnityEngine
 
     public static class PlayerPrefs
     {
-        static Dictionary<string, int> prefs = new Dictionary<string, int>();
+        static Dictionary<string, int> prefs = new();
 
         public static int GetInt(string key, int defaultValue) { return prefs.TryGetValue(key, out int value) ? value : defaultValue; }
         public static void SetInt(string key, int value) { prefs[key] = value; }

@@ -21,6 +21,7 @@ public class Tests
         Assert.Equal("Click plays\nTop panel shown\nMusic stops\nPause panel shown\n",
             Run("showPauseGamePanel", "IsMusicPlay=0", "IsClickSound=1"));
         Assert.Equal(1, PlayerPrefs.GetInt("IsGamePause", 0));
+        Assert.DoesNotContain("Music plays", Run("showPauseGamePanel\nonClickPlay"));
     }
 
     [Fact]
